@@ -1,0 +1,15 @@
+namespace Alpha.LibreriaProcesoEvritra.Migrations
+{
+    using System.Data.Entity.Migrations;
+    
+    public partial class whaetver : DbMigration
+    {
+        public override void Up()
+        {
+        }
+        
+        public override void Down()
+        {
+        }
+    }
+}
