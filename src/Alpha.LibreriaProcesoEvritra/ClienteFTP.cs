@@ -4,7 +4,6 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.IO;
-using Alpha.Util;
 
 namespace Alpha.LibreriaProcesoEvritra {
     public static class ClienteFTP {

@@ -2,6 +2,7 @@ namespace Alpha.LibreriaProcesoEvritra
 {
     using System.Data.Entity;
     using System.ComponentModel.DataAnnotations.Schema;
+    using System.Data.Entity.ModelConfiguration.Conventions;
     
     public class ContextoMARIA : DbContext
     {
@@ -21,9 +22,16 @@ namespace Alpha.LibreriaProcesoEvritra
         public virtual DbSet<ITEMS_LIQUIDACION_ITEM> ITEMS_LIQUIDACION_ITEM { get; set; }
         public virtual DbSet<CARATULA_CARATULA> CARATULA_CARATULA { get; set; }
         public virtual DbSet<CARATULA_LIQUIDACIONES> CARATULA_LIQUIDACIONES { get; set; }
+        public virtual DbSet<ITEMS_SUBITEMS> ITEMS_SUBITEMS { get; set; }
 
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+            modelBuilder.Entity<CARATULA_CARATULA>().HasKey(e => e.DESPACHO);
+            modelBuilder.Entity<CARATULA_LIQUIDACIONES>().HasKey(e => new { e.NRO_LINEA, e.IDN_DESPACHO });
+            modelBuilder.Entity<ITEMS_ARTICULOS>().HasKey(e => new { e.NRO_ITEM, e.IDN_DESPACHO });
+            modelBuilder.Entity<ITEMS_LIQUIDACION_ITEM>().HasKey(e => new { e.NRO_LINEA, e.IDN_DESPACHO, e.IDN_ITEM });
+            modelBuilder.Entity<ITEMS_SUBITEMS>().HasKey(e => new { e.IDN_DESPACHO, e.IDN_ITEM, e.NRO_SUBITEM });
        
             modelBuilder.Entity<CARATULA_CARATULA>()
                 .Property(e => e.ID_ESTADO_DJAI)

@@ -133,7 +133,7 @@ namespace Alpha.LibreriaProcesoEvritra
             AgregarElementosEventAElemento(ext, ns, null, null);
 
             nombreArchivo = "CUSRES2_" + caratula.NroDocTransporte + ".xml";
-            doc.Save(rutaArchivo + "\\" + nombreArchivo);
+            doc.Save(Path.Combine(rutaArchivo, nombreArchivo));
         }
 
         public static void ExportarCUSRES2Interino(CaratulaLN caratula, CARATULA_CARATULA ic04, string rutaArchivo, out string nombreArchivo, int contador)
