@@ -158,6 +158,22 @@ namespace Alpha.LibreriaProcesoEvritra.Tests
         }
 
         [Fact]
+        public void ExportarCUSRES3_ConceptoSimRepetido_Lanza()
+        {
+            using (ContextoMARIA contexto = new ContextoMARIA())
+            {
+                contexto.Database.ExecuteSqlCommand("INSERT INTO dbo.\"CARATULA_LIQUIDACIONES\" (\"NRO_LINEA\", \"IDN_DESPACHO\", \"CODIGO_CONCEPTO\", \"MONTO_CONCEPTO\") VALUES ('8', @p0, '500', '1.00')", despacho);
+            }
+
+            CARATULA_CARATULA ic04;
+            CaratulaLN caratula = CargarCaratula(out ic04);
+            string nombreArchivo;
+
+            Assert.Throws<InvalidOperationException>(() => XMLEvritra.ExportarCUSRES3(caratula, ic04, DateTime.Today, this.carpeta, out nombreArchivo, 5));
+            Assert.Empty(Directory.GetFiles(this.carpeta));
+        }
+
+        [Fact]
         public void ExportarCUSRES2InterinoManual_ProrrateaPorCantidad()
         {
             CARATULA_CARATULA ic04;
