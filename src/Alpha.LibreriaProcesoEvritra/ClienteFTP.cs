@@ -35,6 +35,7 @@ namespace Alpha.LibreriaProcesoEvritra {
             } while (bytesLeidos != 0);
             fs.Close();
             requerimientoFlujo.Close();
+            requerimiento.GetResponse().Close();
 
         }
     }

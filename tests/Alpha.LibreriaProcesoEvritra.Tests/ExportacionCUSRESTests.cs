@@ -88,6 +88,12 @@ namespace Alpha.LibreriaProcesoEvritra.Tests
             return decimal.Parse(valor.Element(ns + "Amount").Value, CultureInfo.InvariantCulture);
         }
 
+        private static decimal Cargo(XDocument doc, string referencia)
+        {
+            XElement cargo = doc.Descendants(ns + "Charge").Single(c => (string)c.Element(ns + "References").Element(ns + "Reference") == referencia);
+            return decimal.Parse(cargo.Element(ns + "Value").Element(ns + "Amount").Value, CultureInfo.InvariantCulture);
+        }
+
         private XDocument LeerCUSRES(string nombreArchivo, int contador)
         {
             Assert.Equal("Evritra_CUSRES_" + DateTime.Now.ToString("yyyyMMdd") + contador.ToString("D4") + ".xml", nombreArchivo);
@@ -192,6 +198,11 @@ namespace Alpha.LibreriaProcesoEvritra.Tests
         [Fact]
         public void ExportarCUSRES3_EscribeLiberacionYGuardaFecha()
         {
+            using (ContextoMARIA contexto = new ContextoMARIA())
+            {
+                contexto.Database.ExecuteSqlCommand("INSERT INTO dbo.\"CARATULA_LIQUIDACIONES\" (\"NRO_LINEA\", \"IDN_DESPACHO\", \"CODIGO_CONCEPTO\", \"MONTO_CONCEPTO\") VALUES ('8', @p0, '041', '100.00')", despacho);
+            }
+
             CARATULA_CARATULA ic04;
             CaratulaLN caratula = CargarCaratula(out ic04);
             string nombreArchivo;
@@ -203,12 +214,23 @@ namespace Alpha.LibreriaProcesoEvritra.Tests
             Assert.Equal(42m, Valor(doc, "TU1", "Z21"));
             Assert.Equal(105m, Valor(doc, "TU3", "Z21"));
             Assert.Equal(78m, Valor(doc, "TU1", "T01"));
+            // El item 2 no tiene IVA adicional (422): el total T01 suma igual el resto de los impuestos.
+            Assert.Equal(125m, Valor(doc, "TU3", "T01"));
+            // La multa de la caratula (041) se prorratea por FOB, no se repite entera en cada articulo.
+            Assert.Equal(20m, Valor(doc, "TU1", "W02"));
+            Assert.Equal(50m, Valor(doc, "TU3", "W02"));
             VerificarCUSRES3Guardado();
         }
 
         [Fact]
         public void ExportarCUSRES3Manual_ProrrateaPorCantidadYGuardaFecha()
         {
+            using (ContextoMARIA contexto = new ContextoMARIA())
+            {
+                contexto.Database.ExecuteSqlCommand("DELETE FROM dbo.\"CARATULA_LIQUIDACIONES\" WHERE \"IDN_DESPACHO\" = @p0 AND \"CODIGO_CONCEPTO\" = '422'; " +
+                    "INSERT INTO dbo.\"ITEMS_LIQUIDACION_ITEM\" (\"NRO_LINEA\", \"IDN_DESPACHO\", \"IDN_ITEM\", \"CODIGO_CONCEPTO\", \"MONTO_CONCEPTO\") VALUES ('8', @p0, '1', '061', '5.00')", despacho);
+            }
+
             CARATULA_CARATULA ic04;
             CaratulaLN caratula = CargarCaratula(out ic04);
             AsignarItemsMaria(caratula);
@@ -219,6 +241,10 @@ namespace Alpha.LibreriaProcesoEvritra.Tests
             XDocument doc = this.LeerCUSRES(nombreArchivo, 4);
             Assert.Equal(16.8m, Valor(doc, "TU1", "Z21"));
             Assert.Equal(25.2m, Valor(doc, "TU2", "Z21"));
+            // Sin IVA adicional en la caratula, el cargo T01 es IVA + ganancias + ingresos brutos.
+            Assert.Equal(270m, Cargo(doc, "T01"));
+            // Solo una de las diferencias de valor (061, sin 062): se suma a la tasa de estadistica.
+            Assert.Equal(3.2m, Valor(doc, "TU1", "B13"));
             VerificarCUSRES3Guardado();
         }
     }

@@ -397,7 +397,7 @@ namespace Alpha.LibreriaProcesoEvritra
                     decimal? ivaAdicProrrateado = ivaAdicLiq == null ? (decimal?)null : decimal.Parse(ivaAdicLiq.MONTO_CONCEPTO, culture) * prorrateoCantidad;
                     decimal gananciasProrrateado = gananciasLiq == null ? 0.00M : decimal.Parse(gananciasLiq.MONTO_CONCEPTO, culture) * prorrateoCantidad;
                     decimal ingBrutosProrrateado = itemLiq.Where(l => l.CODIGO_CONCEPTO.CodigoEsIngBrutos()).Sum(l => decimal.Parse(l.MONTO_CONCEPTO, culture)) * prorrateoCantidad;
-                    decimal simProrrateado = sim == null ? 0.00M : decimal.Parse(sim.MONTO_CONCEPTO, culture) * prorrateoCantidad;
+                    decimal simProrrateado = sim == null ? 0.00M : decimal.Parse(sim.MONTO_CONCEPTO, culture) * prorrateoFobSintia;
                     decimal? derImpoProrrateado = derImpoLiq == null ? (decimal?)null : decimal.Parse(derImpoLiq.MONTO_CONCEPTO, culture) * prorrateoCantidad;
                     decimal fleteProrrateado = decimal.Parse(item.MONTO_FLETE, culture) * prorrateoCantidad;
                     decimal seguroProrrateado = decimal.Parse(item.MONTO_SEGURO, culture) * prorrateoCantidad;
@@ -409,7 +409,7 @@ namespace Alpha.LibreriaProcesoEvritra
 
                     XElement transportUnit = CrearElementoTransportUnit(ns, articulosDeItem[j], articulosDeItem[j].IDExterno, ivaProrrateado, ivaAdicProrrateado, gananciasProrrateado,
                         ingBrutosProrrateado, simProrrateado, derImpoProrrateado, fleteProrrateado, seguroProrrateado, decimal.Parse(item.MONTO_FOB_DOL, culture),
-                        multaProrrateado, tasaStatProrrateado, dif1Prorrateado + dif2Prorrateado, difValoresProrrateado);
+                        multaProrrateado, tasaStatProrrateado, (dif1Prorrateado ?? 0.00M) + (dif2Prorrateado ?? 0.00M), difValoresProrrateado);
                     transportUnits.Add(transportUnit);
                 }
             }
@@ -540,7 +540,7 @@ namespace Alpha.LibreriaProcesoEvritra
 
                     ArticuloLN articulo = AccesoDatos.BuscarArticulo(caratula.InternoNro, subitemsSintiaDeItem[j].idext.Value);
                     XElement transportUnit = CrearElementoTransportUnit(ns, articulo, articulo.IDExterno, ivaProrrateado, ivaAdicProrrateado, gananciasProrrateado, ingBrutosProrrateado,
-                        simProrrateado, derImpoProrrateado, fleteProrrateado, seguroProrrateado, decimal.Parse(item.MONTO_FOB_DOL, culture), multaTotal, tasaStatProrrateado, dif1Prorrateado, difValoresProrrateado);
+                        simProrrateado, derImpoProrrateado, fleteProrrateado, seguroProrrateado, decimal.Parse(item.MONTO_FOB_DOL, culture), multaTotal * prorrateoFobSintia, tasaStatProrrateado, dif1Prorrateado, difValoresProrrateado);
 
                     transportUnits.Add(transportUnit);
                 }
@@ -621,7 +621,7 @@ namespace Alpha.LibreriaProcesoEvritra
             AgregarValorAElemento(ns, transportUnit, "B13", min1);
             AgregarValorAElemento(ns, transportUnit, "D01", derImpo);
             AgregarValorAElemento(ns, transportUnit, "F01", flete);
-            AgregarValorAElemento(ns, transportUnit, "T01", iva + ivaAdic + ganancias + ingBrutos);
+            AgregarValorAElemento(ns, transportUnit, "T01", iva + (ivaAdic ?? 0.00M) + ganancias + ingBrutos);
             AgregarValorAElemento(ns, transportUnit, "T06", ganancias);
             AgregarValorAElemento(ns, transportUnit, "T07", ivaAdic);
             AgregarValorAElemento(ns, transportUnit, "V03", fob);
@@ -669,7 +669,7 @@ namespace Alpha.LibreriaProcesoEvritra
             }
             else
             {
-                AgregarCargoAElemento(ns, charges, "T01", iva + ivaAdic + ganancias + ingBrutos, tipoCambio);
+                AgregarCargoAElemento(ns, charges, "T01", iva + (ivaAdic ?? 0.00M) + ganancias + ingBrutos, tipoCambio);
             }
 
             AgregarCargoAElemento(ns, charges, "T06", ganancias, tipoCambio);

@@ -64,6 +64,7 @@ namespace Alpha.LibreriaProcesoEvritra.Migrations
         
         public override void Down()
         {
+            DropForeignKey("dbo.ArticuloLN", "InternoNro", "dbo.CaratulaLN");
             DropTable("dbo.CaratulaLN");
             DropTable("dbo.ArticuloLN");
         }
