@@ -10,10 +10,14 @@ if ! command -v pg_lsclusters >/dev/null 2>&1; then
 fi
 version=$(ls /usr/lib/postgresql | sort -n | tail -1)
 pg_lsclusters -h | grep -q "^$version main" || pg_createcluster "$version" main
-pg_ctlcluster "$version" main start 2>/dev/null || true
+# A machine started from a disk image keeps the socket lock of a server that no longer runs, and its PID may now be
+# another process's: the server would then refuse to start. pg_ctlcluster exits with 2 when the cluster already runs.
+pg_lsclusters -h | grep -q "^$version main .* online" || rm -f /var/run/postgresql/.s.PGSQL.*.lock
+pg_ctlcluster "$version" main start || [ $? -eq 2 ]
 
 como_postgres() { runuser -u postgres -- "$@"; }
-until como_postgres pg_isready -q -h 127.0.0.1; do sleep 1; done
+for intento in $(seq 30); do como_postgres pg_isready -q -h 127.0.0.1 && break; sleep 1; done
+como_postgres pg_isready -h 127.0.0.1
 
 como_postgres psql -q -v ON_ERROR_STOP=1 <<'SQL'
 SELECT 'CREATE ROLE evritra LOGIN PASSWORD ''evritra''' WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = 'evritra')\gexec
