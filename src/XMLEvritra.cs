@@ -82,7 +82,7 @@ namespace Alpha.LibreriaProcesoEvritra
                 subitems subitemSintia = subitemsSintia.Where(s => s.IDARTICULO == arts[i].ArticuloNro).Single();
                 item itemSintia = itemsSintia.Where(k => k.id == int.Parse(subitemSintia.NROITEM)).Single();
                 decimal prorrateo = ((decimal)subitemSintia.FOB.Value) / ((decimal)itemSintia.FobTotal.Value);
-                decimal prorrateoFODEINA = ((decimal)subitemSintia.FOB.Value) / ic04.fobdivisas.Value;
+                decimal prorrateoFobDivisas = ((decimal)subitemSintia.FOB.Value) / ic04.fobdivisas.Value;
 
                 IEnumerable<itemliq> itemLiq = itemsLiqSintia.Where(l => l.iditem == itemSintia.id);
                 itemliq ivaLiq = itemLiq.Where(l => l.idconceptos == "415").FirstOrDefault();
@@ -95,7 +95,7 @@ namespace Alpha.LibreriaProcesoEvritra
                 decimal? ivaAdicProrrateado = ivaAdicLiq == null ? (decimal?)null : ((decimal)ivaAdicLiq.total.Value) * prorrateo;
                 decimal gananciasProrrateado = gananciasLiq == null ? 0.00M : ((decimal)gananciasLiq.total.Value) * prorrateo;
                 decimal ingBrutosProrrateado = itemLiq.Where(l => l.idconceptos.CodigoEsIngBrutos()).Sum(l => (decimal)l.valor.Value) * prorrateo;
-                decimal simProrrateado = sim == null ? 0.00M : ((decimal)sim.valor.Value) * prorrateoFODEINA;
+                decimal simProrrateado = sim == null ? 0.00M : ((decimal)sim.valor.Value) * prorrateoFobDivisas;
                 decimal? derImpoProrrateado = derImpoLiq == null ? (decimal?)null : ((decimal)derImpoLiq.total.Value) * prorrateo;
                 decimal fleteProrrateado = ((decimal)(itemSintia.itflete ?? 0d)) * prorrateo;
                 decimal seguroProrrateado = ((decimal)(itemSintia.itseguro ?? 0d)) * prorrateo;
@@ -162,7 +162,7 @@ namespace Alpha.LibreriaProcesoEvritra
             }
 
             CARATULA_LIQUIDACIONES sim = liquidacionesMaria.Where(l => l.CODIGO_CONCEPTO == "500").SingleOrDefault();
-            decimal valorFOBTotal = itemsMaria.Sum(i2 => decimal.Parse(i2.MONTO_FOB_DOL, culture));
+            decimal valorFOBTotal = itemsMaria.Sum(i => decimal.Parse(i.MONTO_FOB_DOL, culture));
             List<XElement> transportUnits = new List<XElement>();
             foreach (ITEMS_ARTICULOS item in itemsMaria)
             {
@@ -258,7 +258,7 @@ namespace Alpha.LibreriaProcesoEvritra
             CultureInfo culture = CultureInfo.InvariantCulture;
 
             CARATULA_LIQUIDACIONES sim = liquidacionesMaria.Where(l => l.CODIGO_CONCEPTO == "500").SingleOrDefault();
-            decimal valorFOBTotal = itemsMaria.Sum(i2 => decimal.Parse(i2.MONTO_FOB_DOL, culture));
+            decimal valorFOBTotal = itemsMaria.Sum(i => decimal.Parse(i.MONTO_FOB_DOL, culture));
             List<XElement> transportUnits = new List<XElement>();
             foreach (ITEMS_ARTICULOS item in itemsMaria)
             {
@@ -266,7 +266,7 @@ namespace Alpha.LibreriaProcesoEvritra
                 for (int j = 0; j < articulosDeItem.Count; j++)
                 {
                     IEnumerable<ITEMS_LIQUIDACION_ITEM> itemLiq = itemsLiquidacionMaria.Where(l => l.IDN_ITEM == item.NRO_ITEM);
-                    ITEMS_SUBITEMS subItem = subItemsMaria.Where(s2 => int.Parse(s2.IDN_ITEM) == articulosDeItem[j].NroItemMaria && int.Parse(s2.NRO_SUBITEM) == articulosDeItem[j].NroSubitemMaria).First();
+                    ITEMS_SUBITEMS subItem = subItemsMaria.Where(s => int.Parse(s.IDN_ITEM) == articulosDeItem[j].NroItemMaria && int.Parse(s.NRO_SUBITEM) == articulosDeItem[j].NroSubitemMaria).First();
 
                     decimal cantidadTotal = articulosDeItem.Where(a => a.NroSubitemMaria == articulosDeItem[j].NroSubitemMaria).Sum(a => a.Cantidad);
                     decimal prorrateo;
@@ -355,7 +355,7 @@ namespace Alpha.LibreriaProcesoEvritra
             decimal simTotal = sim == null ? 0.00M : decimal.Parse(sim.MONTO_CONCEPTO, culture);
             decimal? multaTotal = multaCaratula == null ? (decimal?)null : decimal.Parse(multaCaratula.MONTO_CONCEPTO, culture);
 
-            decimal valorFOBTotal = itemsMaria.Sum(i2 => decimal.Parse(i2.MONTO_FOB_DOL, culture));
+            decimal valorFOBTotal = itemsMaria.Sum(i => decimal.Parse(i.MONTO_FOB_DOL, culture));
             List<XElement> transportUnits = new List<XElement>();
 
             foreach (ITEMS_ARTICULOS item in itemsMaria)
@@ -488,7 +488,7 @@ namespace Alpha.LibreriaProcesoEvritra
                 throw new InvalidOperationException("No coinciden los articulos en la oficialización con los artículos de la caratula");
             }
 
-            decimal valorFOBTotal = itemsMaria.Sum(i2 => decimal.Parse(i2.MONTO_FOB_DOL, culture));
+            decimal valorFOBTotal = itemsMaria.Sum(i => decimal.Parse(i.MONTO_FOB_DOL, culture));
             List<XElement> transportUnits = new List<XElement>();
 
             foreach (ITEMS_ARTICULOS item in itemsMaria)
@@ -612,13 +612,13 @@ namespace Alpha.LibreriaProcesoEvritra
                 )
             );
 
-            decimal? min1 = tasaEstadistica == null ? (decimal?)0.00M : tasaEstadistica;
+            decimal? tasaEstadisticaTotal = tasaEstadistica == null ? (decimal?)0.00M : tasaEstadistica;
             if (tasaEstadisticaMax != null)
             {
-                min1 = min1 + tasaEstadisticaMax;
+                tasaEstadisticaTotal = tasaEstadisticaTotal + tasaEstadisticaMax;
             }
 
-            AgregarValorAElemento(ns, transportUnit, "B13", min1);
+            AgregarValorAElemento(ns, transportUnit, "B13", tasaEstadisticaTotal);
             AgregarValorAElemento(ns, transportUnit, "D01", derImpo);
             AgregarValorAElemento(ns, transportUnit, "F01", flete);
             AgregarValorAElemento(ns, transportUnit, "T01", iva + (ivaAdic ?? 0.00M) + ganancias + ingBrutos);
@@ -653,13 +653,13 @@ namespace Alpha.LibreriaProcesoEvritra
             XElement charges = new XElement(ns + "Charges");
             AgregarCargoAElemento(ns, charges, "B01", sim, tipoCambio);
 
-            decimal? min1 = tasaEstadistica == null ? (decimal?)0.00M : tasaEstadistica;
+            decimal? tasaEstadisticaTotal = tasaEstadistica == null ? (decimal?)0.00M : tasaEstadistica;
             if (tasaEstadisticaMax != null)
             {
-                min1 = min1 + tasaEstadisticaMax;
+                tasaEstadisticaTotal = tasaEstadisticaTotal + tasaEstadisticaMax;
             }
 
-            AgregarCargoAElemento(ns, charges, "B13", min1, tipoCambio);
+            AgregarCargoAElemento(ns, charges, "B13", tasaEstadisticaTotal, tipoCambio);
             AgregarCargoAElemento(ns, charges, "D01", derImpo, tipoCambio);
             AgregarCargoAElemento(ns, charges, "F01", flete, tipoCambio);
             AgregarCargoAElemento(ns, charges, "I01", seguro, tipoCambio);
