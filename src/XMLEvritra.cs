@@ -221,8 +221,8 @@ namespace Alpha.LibreriaProcesoEvritra
             decimal? ivaAdicTotal = ivaAdicCaratula == null ? (decimal?)null : decimal.Parse(ivaAdicCaratula.MONTO_CONCEPTO, culture);
             decimal simTotal = sim == null ? 0.00M : decimal.Parse(sim.MONTO_CONCEPTO, culture);
             decimal? multaTotal = multaCaratula == null ? (decimal?)null : decimal.Parse(multaCaratula.MONTO_CONCEPTO, culture);
-            decimal? tasaStatTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "011").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
-            decimal? difValoresCriterio = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "788").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? tasaStatTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "011").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? difValoresCriterio = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "788").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
 
             XElement charges = CrearElementoCharges(ns, caratula, ivaTotal, ivaAdicTotal, 0.00M, 0.00M, simTotal, 0.0M,
                 decimal.Parse(ic04.MONTO_FLETE, culture), decimal.Parse(ic04.MONTO_SEGURO, culture), decimal.Parse(ic04.MONTO_FOB, culture),
@@ -312,8 +312,8 @@ namespace Alpha.LibreriaProcesoEvritra
             decimal ivaTotal = ivaCaratula == null ? 0.00M : decimal.Parse(ivaCaratula.MONTO_CONCEPTO, culture);
             decimal? ivaAdicTotal = ivaAdicCaratula == null ? (decimal?)null : decimal.Parse(ivaAdicCaratula.MONTO_CONCEPTO, culture);
             decimal simTotal = sim == null ? 0.00M : decimal.Parse(sim.MONTO_CONCEPTO, culture);
-            decimal? tasaStatTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "011").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
-            decimal? difValoresCriterio = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "788").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? tasaStatTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "011").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? difValoresCriterio = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "788").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
 
             XElement charges = CrearElementoCharges(ns, caratula, ivaTotal, ivaAdicTotal, 0.00M, 0.00M, simTotal, 0.0M,
                 decimal.Parse(ic04.MONTO_FLETE, culture), decimal.Parse(ic04.MONTO_SEGURO, culture), decimal.Parse(ic04.MONTO_FOB, culture),
@@ -427,9 +427,9 @@ namespace Alpha.LibreriaProcesoEvritra
             decimal ivaTotal = ivaCaratula == null ? 0.00M : decimal.Parse(ivaCaratula.MONTO_CONCEPTO, culture);
             decimal? ivaAdicTotal = ivaAdicCaratula == null ? (decimal?)null : decimal.Parse(ivaAdicCaratula.MONTO_CONCEPTO, culture);
             decimal gananciasTotal = gananciasCaratula == null ? 0.00M : decimal.Parse(gananciasCaratula.MONTO_CONCEPTO, culture);
-            decimal? tasaStatTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "011").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
-            decimal? difValoresCriterio1 = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "061").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
-            decimal? difValoresCriterio2 = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "788").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? tasaStatTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "011").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? difValoresCriterio1 = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "061").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? difValoresCriterio2 = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "788").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
             decimal ingBrutosTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO.CodigoEsIngBrutos()).Sum(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
             decimal? derImpoTotal = derImpoCaratula == null ? (decimal?)null : decimal.Parse(derImpoCaratula.MONTO_CONCEPTO, culture);
 
@@ -563,9 +563,9 @@ namespace Alpha.LibreriaProcesoEvritra
             decimal ingBrutosTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO.CodigoEsIngBrutos()).Sum(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
             decimal? derImpoTotal = derImpoCaratula == null ? (decimal?)null : decimal.Parse(derImpoCaratula.MONTO_CONCEPTO, culture);
 
-            decimal? tasaStatTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "011").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
-            decimal? difValoresCriterio1 = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "061").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
-            decimal? difValoresCriterio2 = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "788").SumNull(l => (decimal?)decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? tasaStatTotal = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "011").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? difValoresCriterio1 = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "061").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
+            decimal? difValoresCriterio2 = itemsLiquidacionMaria.Where(l => l.CODIGO_CONCEPTO == "788").SumNull(l => decimal.Parse(l.MONTO_CONCEPTO, culture));
 
             XElement charges = CrearElementoCharges(ns, caratula, ivaTotal, ivaAdicTotal, gananciasTotal, ingBrutosTotal, simTotal, derImpoTotal,
                 decimal.Parse(ic04.MONTO_FLETE, culture), decimal.Parse(ic04.MONTO_SEGURO, culture), decimal.Parse(ic04.MONTO_FOB, culture),
@@ -612,7 +612,7 @@ namespace Alpha.LibreriaProcesoEvritra
                 )
             );
 
-            decimal? tasaEstadisticaTotal = tasaEstadistica == null ? (decimal?)0.00M : tasaEstadistica;
+            decimal? tasaEstadisticaTotal = tasaEstadistica == null ? 0.00M : tasaEstadistica;
             if (tasaEstadisticaMax != null)
             {
                 tasaEstadisticaTotal = tasaEstadisticaTotal + tasaEstadisticaMax;
@@ -653,7 +653,7 @@ namespace Alpha.LibreriaProcesoEvritra
             XElement charges = new XElement(ns + "Charges");
             AgregarCargoAElemento(ns, charges, "B01", sim, tipoCambio);
 
-            decimal? tasaEstadisticaTotal = tasaEstadistica == null ? (decimal?)0.00M : tasaEstadistica;
+            decimal? tasaEstadisticaTotal = tasaEstadistica == null ? 0.00M : tasaEstadistica;
             if (tasaEstadisticaMax != null)
             {
                 tasaEstadisticaTotal = tasaEstadisticaTotal + tasaEstadisticaMax;
