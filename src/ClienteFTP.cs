@@ -18,9 +18,9 @@ namespace Alpha.LibreriaProcesoEvritra {
 
             Stream requerimientoFlujo = requerimiento.GetRequestStream();
 
-            int longitudArchivo = (int)(archivo.Length / longitudBuffer) + 1;
+            int cantidadBloques = (int)(archivo.Length / longitudBuffer) + 1;
             int contador = -1;
-            dialogo.SetMaximo(longitudArchivo);
+            dialogo.SetMaximo(cantidadBloques);
             dialogo.ActualizarProgressBar(0);
 
             FileStream fs = File.OpenRead(pathArchivo);

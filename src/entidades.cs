@@ -318,7 +318,7 @@ namespace Alpha.LibreriaProcesoEvritra
         public DateTime? FechaTransferencia { get; set; }
     }
 
-    #region Mapeaodr XML
+    #region Mapeador XML
 
     /// <summary>
     /// Clase que se encargar de abstraer la generación de los objetos desde el XML de entrada
@@ -368,13 +368,12 @@ namespace Alpha.LibreriaProcesoEvritra
             foreach (KeyValuePair<System.Reflection.PropertyInfo, InfoPropXml> par in this.dict)
             {
                 System.Xml.XmlNode valorNodo = nodoPadre.SelectSingleNode(par.Value.Xpath, namespaceManager);
-                System.Reflection.PropertyInfo err = par.Key;
                 //Si el campo es opcional y esta vacío, lo salteo
                 if (par.Value.opcional && (valorNodo == null || valorNodo.FirstChild == null))
                     continue;
                 //Si el campo no es opcional y no está presente en el XML termino aquí
                 else if (valorNodo == null)
-                    throw new InvalidOperationException("El nodo para la propiedad no opcional " + err.Name + " no está en el xml");
+                    throw new InvalidOperationException("El nodo para la propiedad no opcional " + par.Key.Name + " no está en el xml");
 
                 //Si el campo es decimal, tengo que LEER el valor con la cultura correcta
                 //si lo pongo como string no se asigna cuando el valor es decimal
