@@ -6,9 +6,9 @@ namespace Alpha.LibreriaProcesoEvritra
 {
     public static class MostrarMensajes
     {
-        private delegate void DelegadoDosParametros(string string1, Control padre);
-        private delegate void DelegadoTresParametros(string string1, string string2, Control padre);
-        private delegate DialogResult DelegadoYesNo(string string1, string string2, Control padre);
+        private delegate void DelegadoDosParametros(string mensaje, Control padre);
+        private delegate void DelegadoTresParametros(string mensaje, string texto, Control padre);
+        private delegate DialogResult DelegadoYesNo(string mensaje, string titulo, Control padre);
 
         public static void MostrarError(string mensaje, Control padre)
         {
