@@ -16,25 +16,24 @@ namespace Alpha.LibreriaProcesoEvritra {
             requerimiento.Method = WebRequestMethods.Ftp.UploadFile;
             requerimiento.Credentials = new NetworkCredential(nombreUsuario, password);
 
-            Stream requerimientoFlujo = requerimiento.GetRequestStream();
+            using (Stream requerimientoFlujo = requerimiento.GetRequestStream()) {
+                int cantidadBloques = (int)(archivo.Length / longitudBuffer) + 1;
+                int contador = -1;
+                dialogo.SetMaximo(cantidadBloques);
+                dialogo.ActualizarProgressBar(0);
 
-            int cantidadBloques = (int)(archivo.Length / longitudBuffer) + 1;
-            int contador = -1;
-            dialogo.SetMaximo(cantidadBloques);
-            dialogo.ActualizarProgressBar(0);
+                using (FileStream fs = File.OpenRead(pathArchivo)) {
+                    byte[] buffer = new byte[longitudBuffer];
+                    int bytesLeidos = 0;
 
-            FileStream fs = File.OpenRead(pathArchivo);
-            byte[] buffer = new byte[longitudBuffer];
-            int bytesLeidos = 0;
-
-            do {
-                bytesLeidos = fs.Read(buffer, 0, longitudBuffer);
-                requerimientoFlujo.Write(buffer, 0, bytesLeidos);
-                contador++;
-                dialogo.ActualizarProgressBar(contador);
-            } while (bytesLeidos != 0);
-            fs.Close();
-            requerimientoFlujo.Close();
+                    do {
+                        bytesLeidos = fs.Read(buffer, 0, longitudBuffer);
+                        requerimientoFlujo.Write(buffer, 0, bytesLeidos);
+                        contador++;
+                        dialogo.ActualizarProgressBar(contador);
+                    } while (bytesLeidos != 0);
+                }
+            }
             requerimiento.GetResponse().Close();
 
         }

@@ -371,9 +371,9 @@ namespace Alpha.LibreriaProcesoEvritra
                 //Si el campo es opcional y esta vacío, lo salteo
                 if (par.Value.opcional && (valorNodo == null || valorNodo.FirstChild == null))
                     continue;
-                //Si el campo no es opcional y no está presente en el XML termino aquí
-                else if (valorNodo == null)
-                    throw new InvalidOperationException("El nodo para la propiedad no opcional " + par.Key.Name + " no está en el xml");
+                //Si el campo no es opcional y no está presente en el XML o está vacío termino aquí
+                else if (valorNodo == null || valorNodo.FirstChild == null)
+                    throw new InvalidOperationException("El nodo para la propiedad no opcional " + par.Key.Name + " no está en el xml o está vacío");
 
                 //Si el campo es decimal, tengo que LEER el valor con la cultura correcta
                 //si lo pongo como string no se asigna cuando el valor es decimal

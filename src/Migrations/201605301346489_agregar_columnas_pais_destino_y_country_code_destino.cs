@@ -10,12 +10,14 @@ namespace Alpha.LibreriaProcesoEvritra.Migrations
             AddColumn("dbo.CaratulaLN", "countryCodeOrigen", c => c.String(maxLength: 50));
             AddColumn("dbo.CaratulaLN", "paisDestino", c => c.String(maxLength: 50));
             AddColumn("dbo.CaratulaLN", "countryCodeDestino", c => c.String(maxLength: 50));
+            Sql("UPDATE dbo.CaratulaLN SET countryCodeOrigen = countryCode");
             DropColumn("dbo.CaratulaLN", "countryCode");
         }
         
         public override void Down()
         {
             AddColumn("dbo.CaratulaLN", "countryCode", c => c.String(maxLength: 50));
+            Sql("UPDATE dbo.CaratulaLN SET countryCode = countryCodeOrigen");
             DropColumn("dbo.CaratulaLN", "countryCodeDestino");
             DropColumn("dbo.CaratulaLN", "paisDestino");
             DropColumn("dbo.CaratulaLN", "countryCodeOrigen");

@@ -57,12 +57,15 @@ namespace Alpha.LibreriaProcesoEvritra.Tests
         [Fact]
         public void ImportarXML_SinNodoObligatorio_LanzaExcepcionConLaPropiedad()
         {
-            string xml = File.ReadAllText(rutaXML).Replace("<ns:ID>2</ns:ID>", "");
-
-            using (MemoryStream archivo = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
+            foreach (string reemplazo in new[] { "", "<ns:ID></ns:ID>" })
             {
-                InvalidOperationException excepcion = Assert.Throws<InvalidOperationException>(() => XMLEvritra.ImportarXML(archivo, "UN"));
-                Assert.Contains("IDExterno", excepcion.Message);
+                string xml = File.ReadAllText(rutaXML).Replace("<ns:ID>2</ns:ID>", reemplazo);
+
+                using (MemoryStream archivo = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
+                {
+                    InvalidOperationException excepcion = Assert.Throws<InvalidOperationException>(() => XMLEvritra.ImportarXML(archivo, "UN"));
+                    Assert.Contains("IDExterno", excepcion.Message);
+                }
             }
         }
     }
